@@ -8,11 +8,11 @@ namespace BrainfuckNamespace
 		private const int cap = 3000;
 		
 		/// <summary>
-		/// Keeps the position within 0..2999, wrapping at both ends.
+		/// Keeps the position within 0..cap-1, wrapping at both ends.
 		/// </summary>
 		private static void Inc(ref int i)
 		{
-			if (i == 2999)
+			if (i == cap - 1)
 				i = 0;
 			else
 				i++;
@@ -21,7 +21,7 @@ namespace BrainfuckNamespace
 		private static void Inc(ref int i, int count)
 		{
 			// Wraps only once, so count must not exceed cap.
-			if (i + count > 2999)
+			if (i + count > cap - 1)
 				i = count - cap + i;
 			else
 				i += count;
@@ -30,7 +30,7 @@ namespace BrainfuckNamespace
 		private static void Dec(ref int i)
 		{
 			if (i == 0)
-				i = 2999;
+				i = cap - 1;
 			else
 				i--;
 		}
