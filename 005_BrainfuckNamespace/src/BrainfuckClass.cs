@@ -78,54 +78,54 @@ namespace BrainfuckNamespace
         static void Main(string[] args)
         {
             byte[] tape = new byte[cap];
-            int a;
+            int pointer;
 
-            a = 0;
+            pointer = 0;
             // Byte cells wrap modulo 256, so decrementing a zero cell gives 255.
-            tape[a]++;
-            tape[a]--;
-            tape[a]++;
-            tape[a]--;
-            tape[a]++;
-            Inc(ref a);
-            tape[a]--;
-            Dec(ref a);
-            while (tape[a] != 0)
+            tape[pointer]++;
+            tape[pointer]--;
+            tape[pointer]++;
+            tape[pointer]--;
+            tape[pointer]++;
+            Inc(ref pointer);
+            tape[pointer]--;
+            Dec(ref pointer);
+            while (tape[pointer] != 0)
             {
-                tape[a] += 4;
-                Inc(ref a);
-                tape[a] += 5;
-                Dec(ref a);
-                tape[a] += 1;
+                tape[pointer] += 4;
+                Inc(ref pointer);
+                tape[pointer] += 5;
+                Dec(ref pointer);
+                tape[pointer] += 1;
                 // Dec followed by Inc leaves the pointer where it was, even at cell 0, because the
                 // two wraps cancel.
-                Dec(ref a);
-                Inc(ref a);
-                tape[a] += 2;
+                Dec(ref pointer);
+                Inc(ref pointer);
+                tape[pointer] += 2;
             }
-            Inc(ref a);
+            Inc(ref pointer);
 
-            while (tape[a] != 0)
+            while (tape[pointer] != 0)
             {
-                tape[a]--;
-                while (tape[a] != 0)
+                tape[pointer]--;
+                while (tape[pointer] != 0)
                 {
-                    tape[a] -= 3;
-                    Putchar(tape[a]);
-                    tape[a] -= 2;
+                    tape[pointer] -= 3;
+                    Putchar(tape[pointer]);
+                    tape[pointer] -= 2;
 
-                    while (tape[a] != 0)
+                    while (tape[pointer] != 0)
                     {
-                        tape[a]--;
-                        Putchar(tape[a]);
-                        tape[a] += 4;
-                        while (tape[a] != 0)
+                        tape[pointer]--;
+                        Putchar(tape[pointer]);
+                        tape[pointer] += 4;
+                        while (tape[pointer] != 0)
                         {
-                            tape[a] += 3;
-                            Putchar(tape[a]);
-                            Putchar(tape[a]);
+                            tape[pointer] += 3;
+                            Putchar(tape[pointer]);
+                            Putchar(tape[pointer]);
                         }
-                        Putchar(tape[a]);
+                        Putchar(tape[pointer]);
                     }
                 }
             }
