@@ -78,9 +78,7 @@ namespace BrainfuckNamespace
         static void Main(string[] args)
         {
             byte[] tape = new byte[cap];
-            int pointer;
-
-            pointer = 0;
+            int pointer = 0;
             // Byte cells wrap modulo 256, so decrementing a zero cell gives 255.
             tape[pointer]++;
             tape[pointer]--;
