@@ -59,61 +59,61 @@ namespace BrainfuckNamespace
 		
 		static void Main(string[] args)
 		{
-			byte[] str = new byte[cap];
+			byte[] tape = new byte[cap];
 			int pos = 0;
-			str[pos]++;
+			tape[pos]++;
 			// Cell 0 starts at 1 and gains 3 per pass, wrapping in byte arithmetic, so it reaches
 			// 0 after 85 passes (1 + 255 = 256), leaving 85 in cell 1.
-			while (str[pos] != 0)
+			while (tape[pos] != 0)
 			{
 				Inc(ref pos);
-				str[pos]++;
+				tape[pos]++;
 				Dec(ref pos);
-				str[pos] += 3;
+				tape[pos] += 3;
 			}
-			str[pos]++;
+			tape[pos]++;
 			Inc(ref pos);
 			// 85 - 12 gives 73 here.
-			str[pos] -= 12;
-			Putchar(str[pos]);
-			str[pos]++;
+			tape[pos] -= 12;
+			Putchar(tape[pos]);
+			tape[pos]++;
 			Dec(ref pos);
-			str[pos] += 31;
-			Putchar(str[pos]);
+			tape[pos] += 31;
+			Putchar(tape[pos]);
 			Inc(ref pos);
-			str[pos] += 34;
-			Putchar(str[pos]);
-			str[pos] += 3;
-			Putchar(str[pos]);
-			str[pos] += 7;
-			Putchar(str[pos]);
-			str[pos] -= 17;
-			Putchar(str[pos]);
-			str[pos] -= 2;
+			tape[pos] += 34;
+			Putchar(tape[pos]);
+			tape[pos] += 3;
+			Putchar(tape[pos]);
+			tape[pos] += 7;
+			Putchar(tape[pos]);
+			tape[pos] -= 17;
+			Putchar(tape[pos]);
+			tape[pos] -= 2;
 			Dec(ref pos);
-			Putchar(str[pos]);
+			Putchar(tape[pos]);
 			Inc(ref pos);
-			str[pos] -= 2;
-			Putchar(str[pos]);
-			str[pos] += 11;
-			Putchar(str[pos]);
-			Putchar(str[pos]);
-			str[pos] -= 3;
+			tape[pos] -= 2;
+			Putchar(tape[pos]);
+			tape[pos] += 11;
+			Putchar(tape[pos]);
+			Putchar(tape[pos]);
+			tape[pos] -= 3;
 			Dec(ref pos);
-			Putchar(str[pos]);
+			Putchar(tape[pos]);
 			Inc(ref pos);
-			str[pos]--;
-			Putchar(str[pos]);
-			str[pos] += 13;
-			Putchar(str[pos]);
-			str[pos] -= 8;
-			Putchar(str[pos]);
-			str[pos] -= 12;
-			Putchar(str[pos]);
-			str[pos] += 13;
-			Putchar(str[pos]);
-			str[pos] += 5;
-			Putchar(str[pos]);
+			tape[pos]--;
+			Putchar(tape[pos]);
+			tape[pos] += 13;
+			Putchar(tape[pos]);
+			tape[pos] -= 8;
+			Putchar(tape[pos]);
+			tape[pos] -= 12;
+			Putchar(tape[pos]);
+			tape[pos] += 13;
+			Putchar(tape[pos]);
+			tape[pos] += 5;
+			Putchar(tape[pos]);
 		}
 	}
 }
